@@ -45,6 +45,7 @@ namespace JBAssignment3
                 richtxtBoxMessageDisplay.Text = "The file path can not be empty!";
                 txtBoxEnterFileName.Text = null;
                 txtBoxEnterFileName.Focus();
+                return;
             }
             if (radioButtonCreateNew.Checked == true)//in the event the user wants to create a new file 
             {
@@ -258,6 +259,7 @@ namespace JBAssignment3
                 catch (Exception error)//catch any erros when opening the file 
                 {
                     richtxtBoxMessageDisplay.Text = string.Format("Error reading file: {0}", error.Message);
+                    return;
                 }
                 for (int item_index = 0; item_index < holdItems.Count; item_index++)//go through the holding list 
                 {
