@@ -70,10 +70,17 @@ namespace JBAssignment3
                     // OK truncates the file, so all existing records are lost.
                     if (MessageBox.Show("Do you want to overwrite the file?", "Overwrite File?", MessageBoxButtons.OKCancel) == DialogResult.OK)//lets them cancel and not overwrite the file
                     {
-                        writer = new StreamWriter(path, false);//creates a new file  
-                        richtxtBoxMessageDisplay.Text = "File Overwrited and Created!";//output the user that the file was created 
-                        writer.Close();//closes the file once everyting is done 
-                        fileSelected = true;//the file is is selected now to be manipulated 
+                        try
+                        {
+                            writer = new StreamWriter(path, false);//creates a new file  
+                            richtxtBoxMessageDisplay.Text = "File Overwrited and Created!";//output the user that the file was created 
+                            writer.Close();//closes the file once everyting is done 
+                            fileSelected = true;//the file is is selected now to be manipulated 
+                        }
+                        catch (Exception error)
+                        {
+                            richtxtBoxMessageDisplay.Text = string.Format("Error making file:{0}", error.Message);
+                        }
                     }
                     else
                         richtxtBoxMessageDisplay.Text = "File Already Exists! and was not overwrited";
@@ -95,7 +102,8 @@ namespace JBAssignment3
                     {
                         richtxtBoxMessageDisplay.Text = string.Format("Error opening file:{0}", error.Message);
                     }
-                    writer.Close();//closes the file once everyting is done 
+                    if (writer != null)//closes the file once everyting is done 
+                        writer.Close();
                 }
                 else//if the file does not exists 
                     richtxtBoxMessageDisplay.Text = "The file could not be found";
@@ -174,7 +182,7 @@ namespace JBAssignment3
                         // position, and a "::" typed inside a field shifts every later column.
                         string[] seperator = record.Split(new string[] { "::" }, StringSplitOptions.None);//seperates the items in each reading by assigning "::" to be the seperator 
                         // A line with fewer than seven fields throws here, and the catch below
-                        // shows the error in place of the table.
+                        // closes the file and shows the error in place of the table.
                         richtxtBoxDataDisplay.Text += string.Format("{0}\t{1}\t{2}", seperator[0].PadRight(20), seperator[1].PadRight(18),seperator[2].PadRight(23))+
                             string.Format("{0}\t{1}\t{2}\t{3} \n", seperator[3].PadRight(25), seperator[4].PadRight(15), seperator[5].PadRight(15), seperator[6]);//makes the collections of items from each read line and puts them into the collection to be displayed to the user 
                         numberOfEntrys++;//incriments the number of enteires up 
@@ -185,6 +193,8 @@ namespace JBAssignment3
                 }
                 catch(Exception error)//if there are any errors 
                 {
+                    if (reader != null)//close the reader if it is open or exists  
+                        reader.Close();
                     richtxtBoxMessageDisplay.Text = string.Format("Error: {0}", error.Message);
                 }
             }
@@ -266,7 +276,7 @@ namespace JBAssignment3
                     string line = holdItems[item_index];
                     // Text before the first "::" is the transaction number, e.g.
                     // "7::3/4::A9::Saw::10::2::20" gives "7".
-                    string actual_line = line.Substring(0,line.IndexOf("::"));//get the beginning of the line from the file that will only be the transaction numbers 
+                    string actual_line = line.Split(new string[] { "::" }, StringSplitOptions.None)[0];//get the beginning of the line from the file that will only be the transaction numbers 
                     // The match is exact, so " 7" or "07" does not match "7", and every line with
                     // a matching number is dropped, duplicates included.
                     if (actual_line == txtBoxTansactNumberForDelete.Text)//if the transaction number inputted from the user is equal then delete it from the holding list 

@@ -91,6 +91,29 @@ namespace JBAssignment3.Tests
             CreateOrOpen(file, "radioButtonCreateNew");
             Assert.Equal("File Created!", Message);
             Assert.Equal(0, new FileInfo(file).Length);
+
+            EventHandler confirm = (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open.Modal)
+                    {
+                        open.DialogResult = DialogResult.OK;
+                        break;
+                    }
+            };
+            Application.Idle += confirm;
+            try
+            {
+                using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                    Press("btnCreateOrOpen");
+                Assert.StartsWith("Error making file:", Message);
+                Press("btnCreateOrOpen");
+                Assert.Equal("File Overwrited and Created!", Message);
+            }
+            finally
+            {
+                Application.Idle -= confirm;
+            }
         }
 
         [Fact]
@@ -100,6 +123,10 @@ namespace JBAssignment3.Tests
             Assert.Equal("The file could not be found", Message);
 
             File.WriteAllText(file, "1::3/4::A9::Saw::10::2::20\n");
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                CreateOrOpen(file, "radioButtonOpenExisting");
+            Assert.StartsWith("Error opening file:", Message);
+
             CreateOrOpen(file, "radioButtonOpenExisting");
             Assert.Equal("File Opened!", Message);
             Assert.Equal("1::3/4::A9::Saw::10::2::20\n", File.ReadAllText(file));
@@ -151,6 +178,8 @@ namespace JBAssignment3.Tests
             File.AppendAllText(file, "3::3/6\n");
             Press("btnDisplayData");
             Assert.StartsWith("Error:", Message);
+            WriteRecord("4", "3/7", "C1", "Drill", "50", "1", "50");
+            Assert.Equal(4, File.ReadAllLines(file).Length);
         }
 
         [Fact]
@@ -165,6 +194,11 @@ namespace JBAssignment3.Tests
             Press("btnDeleteRecordWithTransNum");
             Assert.Equal(new[] { "2::a::b::c::d::e::f", "10::a::b::c::d::e::f" }, File.ReadAllLines(file));
             Assert.Equal("Items Displayed:2", Message);
+
+            File.AppendAllText(file, "\n");
+            Type("txtBoxTansactNumberForDelete", "2");
+            Press("btnDeleteRecordWithTransNum");
+            Assert.Equal(new[] { "10::a::b::c::d::e::f", "" }, File.ReadAllLines(file));
 
             File.Delete(file);
             Press("btnDeleteRecordWithTransNum");
