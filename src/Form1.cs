@@ -180,11 +180,11 @@ namespace JBAssignment3
                         record = reader.ReadLine();//goes through the selected file and gets each line 
                         // StringSplitOptions.None keeps empty fields so each column stays at its
                         // position, and a "::" typed inside a field shifts every later column.
-                        string[] seperator = record.Split(new string[] { "::" }, StringSplitOptions.None);//seperates the items in each reading by assigning "::" to be the seperator 
+                        string[] fields = record.Split(new string[] { "::" }, StringSplitOptions.None);//seperates the items in each reading by assigning "::" to be the seperator 
                         // A line with fewer than seven fields throws here, and the catch below
                         // closes the file and shows the error in place of the table.
-                        richtxtBoxDataDisplay.Text += string.Format("{0}\t{1}\t{2}", seperator[0].PadRight(20), seperator[1].PadRight(18),seperator[2].PadRight(23))+
-                            string.Format("{0}\t{1}\t{2}\t{3} \n", seperator[3].PadRight(25), seperator[4].PadRight(15), seperator[5].PadRight(15), seperator[6]);//makes the collections of items from each read line and puts them into the collection to be displayed to the user 
+                        richtxtBoxDataDisplay.Text += string.Format("{0}\t{1}\t{2}", fields[0].PadRight(20), fields[1].PadRight(18),fields[2].PadRight(23))+
+                            string.Format("{0}\t{1}\t{2}\t{3} \n", fields[3].PadRight(25), fields[4].PadRight(15), fields[5].PadRight(15), fields[6]);//makes the collections of items from each read line and puts them into the collection to be displayed to the user 
                         numberOfEntrys++;//incriments the number of enteires up 
                     }
                     richtxtBoxDataDisplay.Text += seperation;//puts the collected items from the file into the output box  
@@ -276,10 +276,10 @@ namespace JBAssignment3
                     string line = holdItems[item_index];
                     // Text before the first "::" is the transaction number, e.g.
                     // "7::3/4::A9::Saw::10::2::20" gives "7".
-                    string actual_line = line.Split(new string[] { "::" }, StringSplitOptions.None)[0];//get the beginning of the line from the file that will only be the transaction numbers 
+                    string transaction_number = line.Split(new string[] { "::" }, StringSplitOptions.None)[0];//get the beginning of the line from the file that will only be the transaction numbers 
                     // The match is exact, so " 7" or "07" does not match "7", and every line with
                     // a matching number is dropped, duplicates included.
-                    if (actual_line == txtBoxTansactNumberForDelete.Text)//if the transaction number inputted from the user is equal then delete it from the holding list 
+                    if (transaction_number == txtBoxTansactNumberForDelete.Text)//if the transaction number inputted from the user is equal then delete it from the holding list 
                     {
                         // Remove drops the first equal string, and duplicate lines have the same
                         // text, so the result is the same as removing at the index.
