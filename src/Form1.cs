@@ -148,10 +148,9 @@ namespace JBAssignment3
 
         private void buttonDesktopPath_Click_1(object sender, EventArgs e)
         {
-            string Username =  Environment.UserName;//gets the system username
             // Path is set right away, so records can be written before Create/Open is pressed,
             // e.g. C:\Users\<user>\Desktop\Hello.text.
-            path = "C:\\Users\\"+Username+"\\Desktop\\Hello.text";//changes the input box to show the desktop location 
+            path = "C:\\Users\\"+UserName+"\\Desktop\\Hello.text";//changes the input box to show the desktop location 
             txtBoxEnterFileName.Text = path;
 
         }
