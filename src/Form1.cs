@@ -51,18 +51,7 @@ namespace JBAssignment3
             {
                 if (File.Exists(path) == false)//if the path for the file does not exist then make a new file in the given path with the given file name 
                 {
-                    try
-                    {
-                        // Append false creates the file or empties an existing one.
-                        writer = new StreamWriter(path, false);//creates a new file  
-                        richtxtBoxMessageDisplay.Text = "File Created!";//output the user that the file was created 
-                        writer.Close();//closes the file once everyting is done 
-                        fileSelected = true;//the file is is selected now to be manipulated 
-                    }
-                    catch (Exception error)
-                    {
-                        richtxtBoxMessageDisplay.Text = string.Format("Error making file:{0}", error.Message);
-                    }
+                    CreateFile("File Created!");
                 }
                 else//if the file already exists and the user selects to create it over again:
                 {
@@ -70,17 +59,7 @@ namespace JBAssignment3
                     // OK truncates the file, so all existing records are lost.
                     if (MessageBox.Show("Do you want to overwrite the file?", "Overwrite File?", MessageBoxButtons.OKCancel) == DialogResult.OK)//lets them cancel and not overwrite the file
                     {
-                        try
-                        {
-                            writer = new StreamWriter(path, false);//creates a new file  
-                            richtxtBoxMessageDisplay.Text = "File Overwrited and Created!";//output the user that the file was created 
-                            writer.Close();//closes the file once everyting is done 
-                            fileSelected = true;//the file is is selected now to be manipulated 
-                        }
-                        catch (Exception error)
-                        {
-                            richtxtBoxMessageDisplay.Text = string.Format("Error making file:{0}", error.Message);
-                        }
+                        CreateFile("File Overwrited and Created!");
                     }
                     else
                         richtxtBoxMessageDisplay.Text = "File Already Exists! and was not overwrited";
@@ -107,6 +86,25 @@ namespace JBAssignment3
                 }
                 else//if the file does not exists 
                     richtxtBoxMessageDisplay.Text = "The file could not be found";
+            }
+        }
+
+        /// <summary>
+        /// Makes or empties the file at path and shows createdMessage, or the error.
+        /// </summary>
+        private void CreateFile(string createdMessage)
+        {
+            try
+            {
+                // Append false creates the file or empties an existing one.
+                writer = new StreamWriter(path, false);//creates a new file  
+                richtxtBoxMessageDisplay.Text = createdMessage;//output the user that the file was created 
+                writer.Close();//closes the file once everyting is done 
+                fileSelected = true;//the file is is selected now to be manipulated 
+            }
+            catch (Exception error)
+            {
+                richtxtBoxMessageDisplay.Text = string.Format("Error making file:{0}", error.Message);
             }
         }
 
